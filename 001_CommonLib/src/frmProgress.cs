@@ -1,0 +1,46 @@
+using System;
+using System.Windows.Forms;
+
+
+namespace CommonLib
+{
+    public partial class frmProgress : Form
+    {
+        Scaler cur_scaler;
+        int max_len;
+        byte[] read_file_data;
+        public frmProgress(Scaler s, byte[] file_data, int max_pk_len)
+        {
+            InitializeComponent();
+            cur_scaler = s;
+            max_len = max_pk_len;
+            read_file_data = file_data;
+        }
+        
+        
+        private void frmProgress_Load(object sender, EventArgs e)
+        {
+            
+        }
+        private delegate void SetSyncCallback();
+
+        private void GetSlot_all()
+        {
+            // Queues Slot1 through Slot16, one command per slot; nothing goes out until
+            // SendNextCommand runs after the loop.
+            for (int c = 1; c < 17; c++)
+            {
+                cur_scaler.CommandSending.Add("Slot" + c.ToString());
+            }
+            cur_scaler.SendNextCommand();
+        }
+
+        private void ReadSettings()
+        {
+            // The Slots command is added before the sixteen slot commands.
+            cur_scaler.Add_Sending_Command("Slots");
+            GetSlot_all();
+            progressBar1.Maximum = 100;
+        }
+    }
+}
