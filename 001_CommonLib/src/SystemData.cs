@@ -129,7 +129,7 @@ namespace CommonLib
     public class TreeNode<T>
     {
         private TreeNode<T> _Parent;
-        private TreeNodeList<T> _Children;
+        private TreeNodeList<T> _Children = new TreeNodeList<T>();
         private T _Value;
 
         public TreeNode<T> Parent
@@ -172,8 +172,8 @@ namespace CommonLib
         }
 
         /// <summary>
-        /// The setter is private and nothing here assigns the list, so Children stays null unless
-        /// set elsewhere, and the Parent setter reads it on both parents.
+        /// The list is created with the node; the setter is private, so only the Parent setter
+        /// changes what it holds.
         /// </summary>
         public TreeNodeList<T> Children
         { 
@@ -189,6 +189,13 @@ namespace CommonLib
     }
 
     /// <summary>
+    /// The children of a TreeNode.
+    /// </summary>
+    public class TreeNodeList<T> : List<TreeNode<T>>
+    {
+    }
+
+    /// <summary>
     /// Same type name as the nested SystemData.slots; the namespace tells them apart.
     /// </summary>
     public class slots
@@ -200,8 +207,8 @@ namespace CommonLib
         public int output_num = 0;
         public bool bOK = false;
         
-        private List<input_info> input_list = new List<input_info>();
-        private List<output_info> output_list = new List<output_info>();
+        private List<Input_Info> input_list = new List<Input_Info>();
+        private List<Output> output_list = new List<Output>();
     }
 
     public class File_Check_info
