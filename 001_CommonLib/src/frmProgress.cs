@@ -9,6 +9,7 @@ namespace CommonLib
         Scaler cur_scaler;
         int max_len;
         byte[] read_file_data;
+        int commands_total;
         public frmProgress(Scaler s, byte[] file_data, int max_pk_len)
         {
             InitializeComponent();
@@ -20,7 +21,20 @@ namespace CommonLib
         
         private void frmProgress_Load(object sender, EventArgs e)
         {
-            
+            cur_scaler.ReplyClosed += Scaler_ReplyClosed;
+            ReadSettings();
+            // The first command is already out; the rest wait in the queue.
+            commands_total = cur_scaler.CommandSending.Count + 1;
+        }
+
+        private void Scaler_ReplyClosed(string cmd)
+        {
+            progressBar1.Value = (commands_total - cur_scaler.CommandSending.Count) * progressBar1.Maximum / commands_total;
+            if (cur_scaler.CommandSending.Count == 0)
+            {
+                cur_scaler.ReplyClosed -= Scaler_ReplyClosed;
+                Close();
+            }
         }
         private delegate void SetSyncCallback();
 
