@@ -50,6 +50,7 @@ namespace CommonLib
             this.Audio_in_status.Size = new System.Drawing.Size(24, 21);
             this.Audio_in_status.TabIndex = 4;
             this.Audio_in_status.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Audio_in_status.Click += new System.EventHandler(this.Audio_in_status_Click);
             // 
             // ctlAudioIn
             // 
@@ -61,6 +62,7 @@ namespace CommonLib
             this.Controls.Add(this.Audio_in_status);
             this.Name = "ctlAudioIn";
             this.Size = new System.Drawing.Size(320, 32);
+            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ctlAudioInput_MouseClick);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

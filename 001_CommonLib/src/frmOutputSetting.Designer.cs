@@ -506,7 +506,7 @@ namespace CommonLib
                 source = cur_scaler.Input_list[aa].Audio_Source;
                 if (source == "Embedded")
                     return;
-                foreach (ctlAudioInput a in cur_scaler.AudioInput_list)
+                foreach (ctlAudioIn a in cur_scaler.AudioInput_list)
                 {
                     if (source == a.Audio_input_name)
                     {
@@ -675,7 +675,7 @@ namespace CommonLib
             bGenlock = GenLockEnabled;
             locksrc = GenLockSource;
             
-            if (cur_scaler.Output_list[Form_idx].GenlockSource_idx > 0)
+            if (cur_scaler.Output_list[Form_idx].GenlockSource_idx >= 0)
             {
                 combGenlockSrc.SelectedIndex = cur_scaler.Output_list[Form_idx].GenlockSource_idx + 1;
             }
