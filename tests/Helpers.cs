@@ -109,6 +109,8 @@ namespace Tests
 
         public void Dispose()
         {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Close();
             listener.Stop();
         }
 
@@ -131,13 +133,14 @@ namespace Tests
             return (T)parent.Controls.Find(name, true)[0];
         }
 
-        /// <summary>Runs act on the first form of type T that opens, from inside its modal loop.</summary>
-        public static void WhenShown<T>(Action<T> act) where T : Form
+        /// <summary>Runs act on the next form of type T (and title, where given) that opens, from inside its modal loop.</summary>
+        public static void WhenShown<T>(Action<T> act, string title = null) where T : Form
         {
+            List<T> before = Application.OpenForms.OfType<T>().ToList();
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && !before.Contains(x) && (title == null || x.Text == title));
                 if (f == null)
                     return;
                 t.Stop();

@@ -54,6 +54,7 @@ namespace Tests
                 s.Add_Sending_Command("Resources.edid.s2o1.resolutions()");
                 s.Add_Sending_Command("Camera2>Slot2.Out2");
                 s.SendNextCommand();
+                s.SendNextCommand();
                 Assert.Equal(2, s.CommandSending.Count);
                 p.Settle();
 

@@ -1205,7 +1205,6 @@ namespace CommonLib
             // chkGenlock
             // 
             this.chkGenlock.AutoSize = true;
-            this.chkGenlock.Enabled = false;
             this.chkGenlock.Location = new System.Drawing.Point(365, 311);
             this.chkGenlock.Name = "chkGenlock";
             this.chkGenlock.Size = new System.Drawing.Size(66, 17);
