@@ -500,7 +500,7 @@ namespace CommonLib
             int i;
             int aa;
             string source;
-            if (cur_scaler.Output_list[Form_idx].connected_to_input_idx > 0) {
+            if (cur_scaler.Output_list[Form_idx].connected_to_input_idx >= 0) {
                 aa = cur_scaler.Output_list[Form_idx].connected_to_input_idx;
 
                 source = cur_scaler.Input_list[aa].Audio_Source;
@@ -764,6 +764,7 @@ namespace CommonLib
             frmResolutionEdit f= new frmResolutionEdit(cur_scaler, Form_idx, Resolution, false, chkResLocked.Checked );
             f.FormClosed += EditRes_FormClosed;
             f.ShowDialog();
+            f.Dispose();
             
         }
         private void EditRes_FormClosed(object sender, FormClosedEventArgs e)
@@ -857,6 +858,7 @@ namespace CommonLib
             f.AudCHC = cur_scaler.Output_list[Form_idx].AudCHC;
             f.AudCHD = cur_scaler.Output_list[Form_idx].AudCHD;
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void combDisplayType_SelectedIndexChanged(object sender, EventArgs e)
@@ -929,6 +931,7 @@ namespace CommonLib
             else
             {
                 timerResUpdate.Enabled = false;
+                count = 0;
                 Resolution = cur_scaler.Output_list[Form_idx].Resolution;
                 btnOK.Enabled = true;
                 lblWaiting.Visible = false;

@@ -21,7 +21,8 @@ namespace CMatrix
 
         private void frmMain_Load(object sender, EventArgs e)
         {
-            new frmProgress(cur_scaler, null, 0).ShowDialog(this);
+            using (frmProgress p = new frmProgress(cur_scaler, null, 0))
+                p.ShowDialog(this);
 
             foreach (ctlInput c in cur_scaler.Input_list)
             {
@@ -47,6 +48,7 @@ namespace CMatrix
             frmOutputSetting f = new frmOutputSetting(cur_scaler);
             f.Form_index = idx;
             f.ShowDialog(this);
+            f.Dispose();
         }
 
         /// <summary>
@@ -56,8 +58,9 @@ namespace CMatrix
         private void Input_Selected(int idx)
         {
             ctlInput input = cur_scaler.Input_list[idx];
-            if (new frmUsersSetting(input.Alias_name).ShowDialog(this) != DialogResult.OK)
-                return;
+            using (frmUsersSetting u = new frmUsersSetting(input.Alias_name))
+                if (u.ShowDialog(this) != DialogResult.OK)
+                    return;
 
             clsUsersFile.Input_Info info = new clsUsersFile.Input_Info();
             info.FixedName = input.Fixed_Name;
