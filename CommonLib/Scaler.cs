@@ -26,7 +26,7 @@ namespace CommonLib
         /// </summary>
         public List<string> CommandSending = new List<string>();
 
-        public int out_idx_edd = 0;
+        public int out_idx_edid = 0;
         public bool bEDIDReceiving = false;
 
         /// <summary>

@@ -69,14 +69,14 @@ namespace CommonLib
                 /// The public name is read-only from outside; the slot number is appended once in
                 /// the constructor, so slot 3 reads "Slot3".
                 /// </summary>
-                public string Fullname { get { return FullName; } private set { FullName = value; } }
-                private string FullName = "Slot";
+                public string Fullname { get { return _FullName; } private set { _FullName = value; } }
+                private string _FullName = "Slot";
                 private Card_Type card_config = new Card_Type();
 
                 public Slot(int index)
                 {
                     _index = index;
-                    FullName = FullName + index.ToString();
+                    _FullName = _FullName + index.ToString();
                 }
 
                 public class Input

@@ -451,10 +451,10 @@ namespace CommonLib
         private string SendAudioCmd_1()
         {
             string Cmd = "";
-            int aa = combAudioSrc.SelectedIndex;
+            int src_idx = combAudioSrc.SelectedIndex;
             int i;
 
-            if (aa > 1)
+            if (src_idx > 1)
             {
                 cur_scaler.Output_list[Form_idx].bAudioInd = true;
             }
@@ -462,19 +462,19 @@ namespace CommonLib
             {
                 cur_scaler.Output_list[Form_idx].bAudioInd = false;
             }
-            if (aa < 3)
+            if (src_idx < 3)
             {
                 cur_scaler.Output_list[Form_idx].AudioSource = combAudioSrc.Text;
                 Cmd = cur_scaler.Output_list[Form_idx].Fixed_Name + ".Audio=" + combAudioSrc.Text;
                 cur_scaler.Add_Sending_Command(Cmd);
             }
-            if (aa > 2)
+            if (src_idx > 2)
             {
                 cur_scaler.Output_list[Form_idx].Audio_Input_src = FindFixName(combAudioSrc.Text);
                 
                 
 
-                cur_scaler.Output_list[Form_idx].AudioSource_idx = aa - 2;
+                cur_scaler.Output_list[Form_idx].AudioSource_idx = src_idx - 2;
                 Cmd = cur_scaler.Output_list[Form_idx].Fixed_Name + ".Audio=BreakAway";
                 cur_scaler.Add_Sending_Command(Cmd);
                 for (i = 0; i < 4; i++)
@@ -498,12 +498,12 @@ namespace CommonLib
         {
             string Cmd = "";
             int i;
-            int aa;
+            int in_idx;
             string source;
             if (cur_scaler.Output_list[Form_idx].connected_to_input_idx >= 0) {
-                aa = cur_scaler.Output_list[Form_idx].connected_to_input_idx;
+                in_idx = cur_scaler.Output_list[Form_idx].connected_to_input_idx;
 
-                source = cur_scaler.Input_list[aa].Audio_Source;
+                source = cur_scaler.Input_list[in_idx].Audio_Source;
                 if (source == "Embedded")
                     return;
                 foreach (ctlAudioIn a in cur_scaler.AudioInput_list)
@@ -719,13 +719,13 @@ namespace CommonLib
             combAudioSrc.Items.AddRange(strAudio);
             if (bSDICard)
             {
-                SetDSILayout();
+                SetSDILayout();
             }
             bStart = true;
 
          }
 
-        private void SetDSILayout()
+        private void SetSDILayout()
         {
             txtHDMIFound.Visible = false;
             lblHDMI.Visible = false;
@@ -782,7 +782,7 @@ namespace CommonLib
         private void GetResolutionTable()
         {
             string cmd ="";
-            cur_scaler.out_idx_edd = 0;
+            cur_scaler.out_idx_edid = 0;
             cur_scaler.bEDIDReceiving = true;
             for (int i = 0; i < cur_scaler.Output_list.Count; i ++)
             {
@@ -871,12 +871,12 @@ namespace CommonLib
 
         private void txtName_KeyPress(object sender, KeyPressEventArgs e)
         {
-            bool boo = false;
+            bool bValidKey = false;
             if ((e.KeyChar >= 0x30 && e.KeyChar <= 0x39) || (e.KeyChar >= 0x61 && e.KeyChar <= 0x7a) || (e.KeyChar >= 0x41 && e.KeyChar <= 0x5a) || (e.KeyChar == '_') || (e.KeyChar == 0x08))
             {
-                boo = true;
+                bValidKey = true;
             }
-            if (!boo)
+            if (!bValidKey)
             {
                 MessageBox.Show(this, "Output name only can contain characters, numbers and underscore", "Output Name", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 e.Handled = true;
