@@ -135,7 +135,7 @@ namespace CommonLib
             }
             set
             {
-                txtSlot_index.Text = value.ToString(); ;
+                txtSlot_index.Text = value.ToString();
             }
         }
         public int output_inSlot_index
@@ -150,7 +150,7 @@ namespace CommonLib
             }
             set
             {
-                txtOut_insideSlot_index.Text = value.ToString(); ;
+                txtOut_insideSlot_index.Text = value.ToString();
             }
         }
 
@@ -201,12 +201,12 @@ namespace CommonLib
         public string Resolution
         {
             get { return txtRes.Text; }
-            set { txtRes.Text = value.ToString(); }
+            set { txtRes.Text = value; }
         }
         public string DisplayType
         {
             get { return combDisplayType.Text; }
-            set { combDisplayType.Text = value.ToString(); }
+            set { combDisplayType.Text = value; }
         }
 
         
@@ -214,7 +214,6 @@ namespace CommonLib
         private void btnOK_Click(object sender, EventArgs e)
         {
             int idx;
-            string strFix;
 
             string cmd;
 
@@ -272,7 +271,6 @@ namespace CommonLib
                         {
                             cur_scaler.Output_list[Form_idx].connected_to_input_idx = cur_scaler.Output_list[Form_idx].preview_to_input_idx = idx;
                             cur_scaler.Output_list[Form_idx].bTaken = true;
-                            strFix = cur_scaler.Input_list[idx].Fixed_Name;
                             cur_scaler.Add_Sending_Command(combInput.Text + ">" + cur_scaler.Output_list[Form_idx].output_name);
                             cur_scaler.SendNextCommand();
                         }
@@ -345,7 +343,6 @@ namespace CommonLib
                     }
                     else
                     {
-                        string s = cur_scaler.Output_list[Form_idx].AnalogType;
                         if (combAnalogType.Text.Contains("YUV"))
                         {
                             cmd = cur_scaler.Output_list[Form_idx].Fixed_Name + ".ColourScale=YUV";
